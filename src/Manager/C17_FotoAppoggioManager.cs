@@ -28,7 +28,7 @@ namespace Collaboratori.SELLERIX.Manager
         /// </summary>
         public async Task<C17_FotoAppoggioRow?> Get(long id, CancellationToken cts)
         {
-            var results = await SendAsync<C17_FotoAppoggioRow>(HttpMethod.Get, $"C17_FotoAppoggio/{id}", cts);
+            var results = await SendAsync<C17_FotoAppoggioRow>(HttpMethod.Get, $"C17_FotoAppoggio/{id}", cts: cts);
             if (!results.IsOk)
                 return null;
 
@@ -93,7 +93,7 @@ namespace Collaboratori.SELLERIX.Manager
 
         public async Task<ApiResult> Delete(long id, CancellationToken? cts = null)
         {
-            return await SendAsync(HttpMethod.Delete, $"C17_FotoAppoggio/{id}", cts);
+            return await SendAsync(HttpMethod.Delete, $"C17_FotoAppoggio/{id}", cts: cts);
         }
     }
 }
