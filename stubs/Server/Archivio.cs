@@ -17,6 +17,8 @@ public sealed class Archivio
     public readonly Tabella<C11_FotoRow> Foto = new(r => r.c11_id_foto, (r, id) => r.c11_id_foto = id);
     public readonly Tabella<C13_ContrattiRow> Contratti = new(r => r.c13_id_contratti, (r, id) => r.c13_id_contratti = (int)id);
     public readonly Tabella<C14_TurniRow> Turni = new(r => r.c14_id_turno, (r, id) => r.c14_id_turno = id);
+    public readonly Tabella<C17_FileAppoggioRow> FileAppoggio = new(r => r.c17_id_file_appoggio, (r, id) => r.c17_id_file_appoggio = id);
+    public readonly Tabella<C17_FotoAppoggioRow> FotoAppoggio = new(r => r.c17_id_foto_appoggio, (r, id) => r.c17_id_foto_appoggio = id);
 
     public readonly List<A02_ClientiStatiRow> ClientiStati;
     public readonly List<C03_NazioniRow> Nazioni;

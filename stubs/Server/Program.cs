@@ -32,6 +32,9 @@ app.MapElenco("C12_FotoTipi", db.FotoTipi, r => r.c12_id_foto_tipo.ToString());
 app.MapElenco("C15_TurniTipi", db.TurniTipi);
 app.MapElenco("C16_TurniStati", db.TurniStati);
 
+// Staged files and photos of the applications
+app.MapAppoggio(db);
+
 app.Run();
 
 public partial class Program { }

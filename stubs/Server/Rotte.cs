@@ -49,6 +49,12 @@ public static class Rotte
     public static IResult Trovata<T>(T? riga) => riga is null ? Results.NotFound() : Results.Ok(riga);
 
     /// <summary>
+    /// A new T with the columns of riga that T has too.
+    /// </summary>
+    public static T Copia<T>(object riga)
+        => JsonSerializer.Deserialize<T>(JsonSerializer.Serialize(riga, riga.GetType(), HttpClientService.JsonOptions), HttpClientService.JsonOptions)!;
+
+    /// <summary>
     /// The rows whose columns equal every condition's value; no condition gives all.
     /// </summary>
     public static IEnumerable<T> Filtra<T>(IEnumerable<T> righe, List<SearchCondition>? condizioni)
