@@ -31,10 +31,7 @@ namespace Collaboratori.SELLERIX.Row
         public string? residenza_nazione { get; set; }
         public double? residenza_latitudine { get; set; }
         public double? residenza_longitudine { get; set; }
-        /// <summary>
-        /// residenza_regione is typed double here while it is text in the address row.
-        /// </summary>
-        public double? residenza_regione { get; set; }
+        public string? residenza_regione { get; set; }
         /// <summary>
         /// Joins street and number with a space. Example: "Via Roma" and "5" give "Via Roma 5";
         /// with both null the result is a single space. The setter ignores writes so the column can

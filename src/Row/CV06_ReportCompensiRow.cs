@@ -30,10 +30,7 @@ namespace Collaboratori.SELLERIX.Row
         public string? residenza_nazione { get; set; }
         public double? residenza_latitudine { get; set; }
         public double? residenza_longitudine { get; set; }
-        /// <summary>
-        /// Typed double, matching the hiring report row rather than the text address column.
-        /// </summary>
-        public double? residenza_regione { get; set; }
+        public string? residenza_regione { get; set; }
 
         public string? domicilio_indirizzo { get; set; }
         public string? domicilio_civico { get; set; }

@@ -35,6 +35,9 @@ app.MapElenco("C16_TurniStati", db.TurniStati);
 // Staged files and photos of the applications
 app.MapAppoggio(db);
 
+// Views, actions on applications and collaborators, reports
+new Viste(db).Map(app);
+
 app.Run();
 
 public partial class Program { }
