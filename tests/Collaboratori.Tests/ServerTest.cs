@@ -6,20 +6,14 @@ using Xunit;
 namespace Collaboratori.Tests;
 
 /// <summary>
-/// The stand-in server hosted in the test on Kestrel at a free loopback port, new for each test,
-/// and one HttpClient on it.
+/// The stand-in server hosted in the test, new for each test, and one HttpClient on it.
 /// </summary>
 public abstract class ServerTest : IDisposable
 {
     private readonly WebApplicationFactory<Program> _server = new();
     protected readonly HttpClient Http;
 
-    protected ServerTest()
-    {
-        _server.UseKestrel(0);
-        _server.StartServer();
-        Http = _server.CreateClient();
-    }
+    protected ServerTest() => Http = _server.CreateClient();
 
     public void Dispose()
     {
