@@ -127,14 +127,14 @@ public sealed class Viste(Archivio db)
                 c02_id_indirizzo_domicilio = NuovoIndirizzo(modulo.Domicilio)
             });
         }
-        CambiaStato(candidatura, EC10_CandidatureStati.Validato);
+        CambiaStato(Rotte.Copia<C09_CandidatureRow>(candidatura), EC10_CandidatureStati.Validato);
         return candidatura.c01_id_collaboratore;
     }
 
     private IResult CambiaStato(C09_CandidatureRow candidatura, EC10_CandidatureStati stato)
     {
         candidatura.c10_id_candidatura_stato = (int)stato;
-        return db.Candidature.Aggiorna(Rotte.Copia<C09_CandidatureRow>(candidatura)) ? Results.Ok() : Results.NotFound();
+        return db.Candidature.Aggiorna(candidatura) ? Results.Ok() : Results.NotFound();
     }
 
     private long? NuovoIndirizzo(IndirizzoModel? modello) => modello is null ? null : db.Indirizzi.Inserisci(new C02_IndirizziRow
