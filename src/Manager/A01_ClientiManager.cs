@@ -34,12 +34,12 @@ public class A01_ClientiManager : HttpClientService, IA01_ClientiManager
         => await SendAsync<long>(HttpMethod.Post, "A01_Clienti/count", conditions, cts);
 
     /// <summary>
-    /// The page request is sent with GET while still carrying pageRequest as content.
+    /// The page request is sent as POST so pageRequest travels in the body.
     /// </summary>
     public async Task<ApiResult<PageResultModel<A01_ClientiRow>>> GetPage(
         [Required] PageInputModel pageRequest,
         CancellationToken? cts = default)
-    => await SendAsync<PageResultModel<A01_ClientiRow>>(HttpMethod.Get, "A01_Clienti/page", pageRequest, cts);
+    => await SendAsync<PageResultModel<A01_ClientiRow>>(HttpMethod.Post, "A01_Clienti/page", pageRequest, cts);
 
 
     public async Task<ApiResult<A01_ClientiRow>> Get(

@@ -35,7 +35,7 @@ public class A02_ClientiStatiManager : HttpClientService, IA02_ClientiStatiManag
         => await SendAsync<long>(HttpMethod.Post, "A02_ClientiStati/count", conditions, cts);
 
     /// <summary>
-    /// Paging is sent as POST here, unlike the GET used by several sibling managers.
+    /// Paging is sent as POST here, as by the sibling managers.
     /// </summary>
     public async Task<ApiResult<PageResultModel<A02_ClientiStatiRow>>> GetPage(
         [Required] PageInputModel pageRequest,

@@ -34,12 +34,12 @@ public class A03_ContattiManager : HttpClientService, IA03_ContattiManager
         => await SendAsync<long>(HttpMethod.Post, "A03_Contatti/count", conditions, cts);
 
     /// <summary>
-    /// The page request is sent with GET while still carrying pageRequest as content.
+    /// The page request is sent as POST so pageRequest travels in the body.
     /// </summary>
     public async Task<ApiResult<PageResultModel<A03_ContattiRow>>> GetPage(
         [Required] PageInputModel pageRequest,
         CancellationToken? cts = default)
-    => await SendAsync<PageResultModel<A03_ContattiRow>>(HttpMethod.Get, "A03_Contatti/page", pageRequest, cts);
+    => await SendAsync<PageResultModel<A03_ContattiRow>>(HttpMethod.Post, "A03_Contatti/page", pageRequest, cts);
 
 
     public async Task<ApiResult<A03_ContattiRow>> Get(

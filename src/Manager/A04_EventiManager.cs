@@ -36,14 +36,14 @@ namespace Collaboratori.SELLERIX.Manager
         }
 
         /// <summary>
-        /// Unlike the other managers, the page request is sent with GET while still passing
-        /// pageRequest as the body argument.
+        /// Like search and count, the page request is sent as POST so pageRequest travels in the
+        /// body.
         /// </summary>
         public async Task<ApiResult<PageResultModel<A04_EventiRow>>> GetPage(
             PageInputModel pageRequest, CancellationToken? cts = null)
         {
             return await SendAsync<PageResultModel<A04_EventiRow>>(
-                HttpMethod.Get, $"A04_Eventi/page", pageRequest, cts);
+                HttpMethod.Post, $"A04_Eventi/page", pageRequest, cts);
         }
 
         public async Task<ApiResult<A04_EventiRow>> Get(long id,

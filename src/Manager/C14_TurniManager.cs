@@ -17,7 +17,7 @@ namespace Collaboratori.SELLERIX.Manager
         public async Task<ApiResult<long>> GetCount(List<SearchCondition> conditions = null, CancellationToken? cts = null)
             => await SendAsync<long>(HttpMethod.Post, "C14_Turni/count", conditions, cts);
         public async Task<ApiResult<PageResultModel<C14_TurniRow>>> GetPage(PageInputModel pageRequest, CancellationToken? cts = null)
-            => await SendAsync<PageResultModel<C14_TurniRow>>(HttpMethod.Get, "C14_Turni/page", pageRequest, cts);
+            => await SendAsync<PageResultModel<C14_TurniRow>>(HttpMethod.Post, "C14_Turni/page", pageRequest, cts);
         public async Task<ApiResult<C14_TurniRow>> Get(long id, CancellationToken? cts = null)
             => await SendAsync<C14_TurniRow>(HttpMethod.Get, $"C14_Turni/{id}", null, cts);
         /// <summary>

@@ -47,7 +47,7 @@ namespace Collaboratori.SELLERIX.Manager
             var row = result.Result;
             // This overload choice only decides whether a token is passed on. Both branches
             // request the same endpoint.
-            var response = cts != null ? await _httpClient.GetAsync($"C17_FileAppoggio/file/{id}", cts.Value) : await _httpClient.GetAsync($"C17_FileAppoggio/file/{id}");
+            using var response = cts != null ? await _httpClient.GetAsync($"C17_FileAppoggio/file/{id}", cts.Value) : await _httpClient.GetAsync($"C17_FileAppoggio/file/{id}");
             // A non-success status throws an HttpRequestException here, so it never reaches the
             // caller as null.
             response.EnsureSuccessStatusCode();
@@ -72,7 +72,7 @@ namespace Collaboratori.SELLERIX.Manager
             // The part name "file" and the file name are what the server reads from the form.
             content.Add(streamContent, "file", fileName);
             // The enum is sent as its numeric value in the path.
-            var response = cts != null ? await _httpClient.PostAsync($"C17_FileAppoggio/{canddiaturaId}/{(int)tipo}", content, cts.Value) : await _httpClient.PostAsync($"C17_FileAppoggio/{canddiaturaId}/{(int)tipo}", content);
+            using var response = cts != null ? await _httpClient.PostAsync($"C17_FileAppoggio/{canddiaturaId}/{(int)tipo}", content, cts.Value) : await _httpClient.PostAsync($"C17_FileAppoggio/{canddiaturaId}/{(int)tipo}", content);
             // Any status above 200, including 201, makes the result null.
             if (response.StatusCode > System.Net.HttpStatusCode.OK)
                 return null;

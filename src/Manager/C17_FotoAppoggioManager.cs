@@ -34,7 +34,7 @@ namespace Collaboratori.SELLERIX.Manager
 
             var foto = results.Result;
 
-            var response = await _httpClient.GetAsync($"C17_FotoAppoggio/file/{id}", cts);
+            using var response = await _httpClient.GetAsync($"C17_FotoAppoggio/file/{id}", cts);
             // A failing file download throws here rather than returning null.
             response.EnsureSuccessStatusCode();
 

@@ -35,13 +35,13 @@ public class AV01_EventiManager : HttpClientService, IAV01_EventiManager
         => await SendAsync<long>(HttpMethod.Post, "AV01_Eventi/count", conditions, cts);
 
     /// <summary>
-    /// Unlike the search and count calls, the page request is sent with GET while still carrying
-    /// pageRequest as content.
+    /// Like the search and count calls, the page request is sent as POST so pageRequest travels in
+    /// the body.
     /// </summary>
     public async Task<ApiResult<PageResultModel<AV01_EventiRow>>> GetPage(
         [Required] PageInputModel pageRequest,
         CancellationToken? cts = default)
-    => await SendAsync<PageResultModel<AV01_EventiRow>>(HttpMethod.Get, "AV01_Eventi/page", pageRequest, cts);
+    => await SendAsync<PageResultModel<AV01_EventiRow>>(HttpMethod.Post, "AV01_Eventi/page", pageRequest, cts);
 
 
     public async Task<ApiResult<AV01_EventiRow>> Get(

@@ -62,7 +62,7 @@ public class CV01_CandidatureManager : HttpClientService, ICV01_CandidatureManag
         => await SendAsync<long>(HttpMethod.Post, "CV01_Candidature/count", conditions, cts);
 
     /// <summary>
-    /// This manager sends its page request as POST, while several other managers send it as GET.
+    /// This manager sends its page request as POST, as the other managers do.
     /// </summary>
     public async Task<ApiResult<PageResultModel<CV01_CandidatureRow>>> GetPage(
         [Required] PageInputModel pageRequest,

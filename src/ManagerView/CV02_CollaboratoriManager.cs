@@ -31,7 +31,7 @@ public class CV02_CollaboratoriManager : HttpClientService, ICV02_CollaboratoriM
         => await SendAsync<long>(HttpMethod.Post, "CV02_Collaboratori/count", conditions, cts);
 
     /// <summary>
-    /// The page request is sent as POST here, unlike the GET used by several sibling managers.
+    /// The page request is sent as POST here, as by the sibling managers.
     /// </summary>
     public async Task<ApiResult<PageResultModel<CV02_CollaboratoriRow>>> GetPage(
         [Required] PageInputModel pageRequest,

@@ -34,12 +34,12 @@ public class CV03_ClientiManager : HttpClientService, ICV03_ClientiManager
         => await SendAsync<long>(HttpMethod.Post, "CV03_Clienti/count", conditions, cts);
 
     /// <summary>
-    /// The page request is sent with GET while still carrying pageRequest as content.
+    /// The page request is sent as POST so pageRequest travels in the body.
     /// </summary>
     public async Task<ApiResult<PageResultModel<CV03_ClientiRow>>> GetPage(
         [Required] PageInputModel pageRequest,
         CancellationToken? cts = default)
-    => await SendAsync<PageResultModel<CV03_ClientiRow>>(HttpMethod.Get, "CV03_Clienti/page", pageRequest, cts);
+    => await SendAsync<PageResultModel<CV03_ClientiRow>>(HttpMethod.Post, "CV03_Clienti/page", pageRequest, cts);
 
 
     public async Task<ApiResult<CV03_ClientiRow>> Get(

@@ -34,12 +34,12 @@ public class CV04_TurniManager : HttpClientService, ICV04_TurniManager
         => await SendAsync<long>(HttpMethod.Post, "CV04_Turni/count", conditions, cts);
 
     /// <summary>
-    /// The page request is sent with GET while still carrying pageRequest as content.
+    /// The page request is sent as POST so pageRequest travels in the body.
     /// </summary>
     public async Task<ApiResult<PageResultModel<CV04_TurniRow>>> GetPage(
         [Required] PageInputModel pageRequest,
         CancellationToken? cts = default)
-    => await SendAsync<PageResultModel<CV04_TurniRow>>(HttpMethod.Get, "CV04_Turni/page", pageRequest, cts);
+    => await SendAsync<PageResultModel<CV04_TurniRow>>(HttpMethod.Post, "CV04_Turni/page", pageRequest, cts);
 
 
     public async Task<ApiResult<CV04_TurniRow>> Get(

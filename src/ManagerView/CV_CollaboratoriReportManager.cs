@@ -34,12 +34,12 @@ public class CV_CollaboratoriReportManager : HttpClientService, ICV_Collaborator
         => await SendAsync<long>(HttpMethod.Post, "CV_CollaboratoriReport/assunzioni/count", conditions, cts);
 
     /// <summary>
-    /// The hiring page request is sent with GET while still carrying pageRequest as content.
+    /// The hiring page request is sent as POST so pageRequest travels in the body.
     /// </summary>
     public async Task<ApiResult<PageResultModel<CV05_ReportAssuzioneRow>>> GetPageAssunzioni(
         [Required] PageInputModel pageRequest,
         CancellationToken? cts = default)
-    => await SendAsync<PageResultModel<CV05_ReportAssuzioneRow>>(HttpMethod.Get, "CV_CollaboratoriReport/assunzioni/page", pageRequest, cts);
+    => await SendAsync<PageResultModel<CV05_ReportAssuzioneRow>>(HttpMethod.Post, "CV_CollaboratoriReport/assunzioni/page", pageRequest, cts);
 
     /// <summary>
     /// Posts the list of ids to mark; an empty list is sent as it stands.

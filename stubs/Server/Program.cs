@@ -6,16 +6,16 @@ var app = WebApplication.CreateBuilder(args).Build();
 var db = new Archivio(Path.Combine(AppContext.BaseDirectory, "elenchi.json"));
 
 // Tables
-app.MapTabella("A01_Clienti", db.Clienti, "GET");
-app.MapTabella("A03_Contatti", db.Contatti, "GET");
-app.MapTabella("A04_Eventi", db.Eventi, "GET");
+app.MapTabella("A01_Clienti", db.Clienti);
+app.MapTabella("A03_Contatti", db.Contatti);
+app.MapTabella("A04_Eventi", db.Eventi);
 app.MapTabella("C01_Collaboratori", db.Collaboratori);
 app.MapTabella("C02_Indirizzi", db.Indirizzi);
 app.MapTabella("C05_Documenti", db.Documenti);
 app.MapTabella("C09_Candidature", db.Candidature);
 app.MapTabella("C11_Foto", db.Foto);
 app.MapTabella("C13_Contratti", db.Contratti, put: false);
-app.MapTabella("C14_Turni", db.Turni, "GET");
+app.MapTabella("C14_Turni", db.Turni);
 app.MapGet("C09_Candidature/{account}/{email}", (string account, string email)
     => Rotte.Trovata(db.Candidature.Righe.FirstOrDefault(r => r.account_id == account && r.email == email)));
 app.MapGet("C13_Contratti/{account_id}", (string account_id)

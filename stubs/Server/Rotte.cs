@@ -9,13 +9,13 @@ namespace Collaboratori.Server;
 public static class Rotte
 {
     /// <summary>
-    /// search, count and page; page answers by the method that the table's manager uses.
+    /// search, count and page, each a POST with its input in the body.
     /// </summary>
-    public static void MapRicerca<T>(this WebApplication app, string nome, Func<IEnumerable<T>> righe, string metodoPagina = "POST")
+    public static void MapRicerca<T>(this WebApplication app, string nome, Func<IEnumerable<T>> righe)
     {
         app.MapPost($"{nome}/search", ([FromBody] List<SearchCondition>? condizioni) => Filtra(righe(), condizioni));
         app.MapPost($"{nome}/count", ([FromBody] List<SearchCondition>? condizioni) => Filtra(righe(), condizioni).LongCount());
-        app.MapMethods($"{nome}/page", [metodoPagina], ([FromBody] PageInputModel richiesta) =>
+        app.MapPost($"{nome}/page", ([FromBody] PageInputModel richiesta) =>
             richiesta.PageSize < 1 || richiesta.PageNum < 1 ? Results.BadRequest() : Results.Ok(Pagina(righe(), richiesta)));
     }
 
@@ -29,16 +29,16 @@ public static class Rotte
             app.MapGet($"{nome}/{{id}}", (string id) => Trovata(righe.FirstOrDefault(r => chiave(r) == id)));
     }
 
-    public static void MapTabella<T>(this WebApplication app, string nome, Tabella<T> tabella, string metodoPagina = "POST", bool put = true) where T : class
-        => app.MapTabella(nome, tabella, r => r, metodoPagina, put);
+    public static void MapTabella<T>(this WebApplication app, string nome, Tabella<T> tabella, bool put = true) where T : class
+        => app.MapTabella(nome, tabella, r => r, put);
 
     /// <summary>
     /// A table, or a view read through vista: reads give what vista makes of each row, writes
     /// go to the table.
     /// </summary>
-    public static void MapTabella<T, TVista>(this WebApplication app, string nome, Tabella<T> tabella, Func<T, TVista> vista, string metodoPagina = "POST", bool put = true) where T : class
+    public static void MapTabella<T, TVista>(this WebApplication app, string nome, Tabella<T> tabella, Func<T, TVista> vista, bool put = true) where T : class
     {
-        app.MapRicerca(nome, () => tabella.Righe.Select(vista), metodoPagina);
+        app.MapRicerca(nome, () => tabella.Righe.Select(vista));
         app.MapGet($"{nome}/{{id:long}}", (long id) => Trovata(tabella.Leggi(id) is { } riga ? vista(riga) : default));
         app.MapPost(nome, ([FromBody] T riga) => tabella.Inserisci(riga));
         if (put)

@@ -14,11 +14,11 @@ public sealed class Viste(Archivio db)
 {
     public void Map(WebApplication app)
     {
-        app.MapTabella("CV03_Clienti", db.Clienti, Cliente, "GET");
+        app.MapTabella("CV03_Clienti", db.Clienti, Cliente);
         app.MapTabella("CV01_Candidature", db.Candidature, Candidatura);
-        app.MapTabella("CV04_Turni", db.Turni, Turno, "GET");
+        app.MapTabella("CV04_Turni", db.Turni, Turno);
         app.MapTabella("CV02_Collaboratori", db.Collaboratori, Collaboratore);
-        app.MapTabella("AV01_Eventi", db.Eventi, Evento, "GET");
+        app.MapTabella("AV01_Eventi", db.Eventi, Evento);
 
         foreach (var rotta in new[] { "CV01_Candidature", "CV01_Candidature/candidatura" })
         {
@@ -31,7 +31,7 @@ public sealed class Viste(Archivio db)
                 ? CambiaStato(Rotte.Copia<C09_CandidatureRow>(riga), EC10_CandidatureStati.Aggiornamento)
                 : Results.NotFound());
 
-        app.MapRicerca("CV_CollaboratoriReport/assunzioni", () => db.Turni.Righe.Select(Assunzione), "GET");
+        app.MapRicerca("CV_CollaboratoriReport/assunzioni", () => db.Turni.Righe.Select(Assunzione));
         app.MapPost("CV_CollaboratoriReport/assunzioni", ([FromBody] List<long> ids) => SetStampate(ids));
         app.MapPost("CV_CollaboratoriReport/compensi/search", ([FromBody] CompensiRicercaModel periodo)
             => db.Turni.Righe.Where(t => t.inizio >= periodo.Inizio && t.inizio <= periodo.Fine).Select(Compenso));

@@ -46,8 +46,10 @@ public class VisteTests : ServerTest
     {
         var collaboratore = Ok(await new C01_CollaboratoriManager(Http).Post(new C01_CollaboratoriRow { nome = "Anna", cognome = "Neri" }));
         var id = Ok(await new C14_TurniManager(Http).Post(new C14_TurniRow { c01_id_collaboratore = collaboratore, c15_id_turno_tipo = (int)EC15_TurniTipi.evento }));
-        var letto = Ok(await new CV04_TurniManager(Http).Get(id));
+        var vista = new CV04_TurniManager(Http);
+        var letto = Ok(await vista.Get(id));
         Assert.Equal(("evento", "#1565C0", "nd", "Anna", "Neri"), (letto.tipo_descrizione, letto.tipo_colore, letto.stato_descrizione, letto.nome, letto.cognome));
+        Assert.Equal("Anna", Ok(await vista.GetPage(new PageInputModel { PageSize = 1 })).Rows.Single().nome);
     }
 
     [Fact]
@@ -76,9 +78,11 @@ public class VisteTests : ServerTest
         var cliente = Ok(await new A01_ClientiManager(Http).Post(new A01_ClientiRow { ragione_sociale = "Alfa Srl" }));
         var indirizzo = Ok(await new C02_IndirizziManager(Http).Post(new C02_IndirizziRow { indirizzo = "Corso Italia", civico = "1", citta = "Pisa", provincia = "PI", c03_id_nazione = "IT", latitudine = 43.7 }));
         var id = Ok(await new A04_EventiManager(Http).Post(new A04_EventiRow { a01_id_cliente = cliente, c02_id_indirizzo = indirizzo, descrizione = "Fiera" }));
-        var e = Ok(await new AV01_EventiManager(Http).Get(id));
+        var vista = new AV01_EventiManager(Http);
+        var e = Ok(await vista.Get(id));
         Assert.Equal(("Fiera", "Alfa Srl", "Alfa Srl", "Corso Italia", "1", "Pisa", "PI", "IT", 43.7),
             (e.descrizione, e.ragione_sociale, e.denominazione, e.indirizzo, e.civico, e.citta, e.provincia, e.c03_id_nazione, e.latitudine));
+        Assert.Equal("Pisa", Ok(await vista.GetPage(new PageInputModel { PageSize = 1 })).Rows.Single().citta);
     }
 
     [Fact]
@@ -161,13 +165,14 @@ public class VisteTests : ServerTest
     [Fact]
     public async Task Report_compensi_nel_periodo()
     {
-        var collaboratore = Ok(await new C01_CollaboratoriManager(Http).Post(new C01_CollaboratoriRow { nome = "Anna", iban = "IT60X0542811101000000123456" }));
+        var residenza = Ok(await new C02_IndirizziManager(Http).Post(new C02_IndirizziRow { citta = "Milano", regione = "Lombardia" }));
+        var collaboratore = Ok(await new C01_CollaboratoriManager(Http).Post(new C01_CollaboratoriRow { nome = "Anna", iban = "IT60X0542811101000000123456", c02_id_indirizzo_residenza = residenza }));
         var turni = new C14_TurniManager(Http);
         foreach (var (giorno, compenso) in new[] { (1, 80m), (15, 95.5m), (16, 70m) })
             await turni.Post(new C14_TurniRow { c01_id_collaboratore = collaboratore, inizio = new DateTime(2026, 3, giorno, 9, 0, 0), compenso = compenso });
 
         var righe = Ok(await new CV_CollaboratoriReportManager(Http).GetCompensi(new CompensiRicercaModel { Inizio = new DateTime(2026, 3, 1, 9, 0, 0), Fine = new DateTime(2026, 3, 15, 9, 0, 0) }));
         Assert.Equal([80m, 95.5m], righe.Select(r => r.compenso));
-        Assert.All(righe, r => Assert.Equal(("Anna", "IT60X0542811101000000123456", collaboratore), (r.nome, r.iban, (int)r.c01_id_collaboratore)));
+        Assert.All(righe, r => Assert.Equal(("Anna", "IT60X0542811101000000123456", "Lombardia", collaboratore), (r.nome, r.iban, r.residenza_regione, (int)r.c01_id_collaboratore)));
     }
 }
