@@ -51,21 +51,21 @@ namespace Collaboratori.SELLERIX.Manager
         /// <summary>
         /// Create returns an int here, while the other managers return a long for the new id.
         /// </summary>
-        public async Task<ApiResult<int>> Post(C01_CollaboratoriRow rows,
+        public async Task<ApiResult<int>> Post(C01_CollaboratoriRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync<int>(
-                HttpMethod.Post, "C01_Collaboratori", rows, cts);
+                HttpMethod.Post, "C01_Collaboratori", row, cts);
         }
 
         /// <summary>
         /// The key is read from the row, not from the route.
         /// </summary>
-        public async Task<ApiResult> Put(C01_CollaboratoriRow rows,
+        public async Task<ApiResult> Put(C01_CollaboratoriRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync(
-                HttpMethod.Put, "C01_Collaboratori", rows, cts);
+                HttpMethod.Put, "C01_Collaboratori", row, cts);
         }
 
         /// <summary>

@@ -50,21 +50,21 @@ namespace Collaboratori.SELLERIX.Manager
         /// <summary>
         /// Returns the new row's id as a long.
         /// </summary>
-        public async Task<ApiResult<long>> Post(C02_IndirizziRow rows,
+        public async Task<ApiResult<long>> Post(C02_IndirizziRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync<long>(
-                HttpMethod.Post, "C02_Indirizzi", rows, cts);
+                HttpMethod.Post, "C02_Indirizzi", row, cts);
         }
 
         /// <summary>
         /// The update target is identified by the row's own key.
         /// </summary>
-        public async Task<ApiResult> Put(C02_IndirizziRow rows,
+        public async Task<ApiResult> Put(C02_IndirizziRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync(
-                HttpMethod.Put, "C02_Indirizzi", rows, cts);
+                HttpMethod.Put, "C02_Indirizzi", row, cts);
         }
 
         /// <summary>

@@ -50,21 +50,21 @@ namespace Collaboratori.SELLERIX.Manager
         /// <summary>
         /// Returns the new row's id as a long.
         /// </summary>
-        public async Task<ApiResult<long>> Post(C05_DocumentiRow rows,
+        public async Task<ApiResult<long>> Post(C05_DocumentiRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync<long>(
-                HttpMethod.Post, "C05_Documenti", rows, cts);
+                HttpMethod.Post, "C05_Documenti", row, cts);
         }
 
         /// <summary>
         /// The row carries its key; the route has no id.
         /// </summary>
-        public async Task<ApiResult> Put(C05_DocumentiRow rows,
+        public async Task<ApiResult> Put(C05_DocumentiRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync(
-                HttpMethod.Put, "C05_Documenti", rows, cts);
+                HttpMethod.Put, "C05_Documenti", row, cts);
         }
 
         /// <summary>

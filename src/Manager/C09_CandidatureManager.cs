@@ -58,21 +58,21 @@ namespace Collaboratori.SELLERIX.Manager
         /// <summary>
         /// Returns the new row's id as a long.
         /// </summary>
-        public async Task<ApiResult<long>> Post(C09_CandidatureRow rows,
+        public async Task<ApiResult<long>> Post(C09_CandidatureRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync<long>(
-                HttpMethod.Post, "C09_Candidature", rows, cts);
+                HttpMethod.Post, "C09_Candidature", row, cts);
         }
 
         /// <summary>
         /// The update target is identified by the row's own key.
         /// </summary>
-        public async Task<ApiResult> Put(C09_CandidatureRow rows,
+        public async Task<ApiResult> Put(C09_CandidatureRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync(
-                HttpMethod.Put, "C09_Candidature", rows, cts);
+                HttpMethod.Put, "C09_Candidature", row, cts);
         }
 
         /// <summary>

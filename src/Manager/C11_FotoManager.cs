@@ -50,21 +50,21 @@ namespace Collaboratori.SELLERIX.Manager
         /// <summary>
         /// Returns the new row's id as a long.
         /// </summary>
-        public async Task<ApiResult<long>> Post(C11_FotoRow rows,
+        public async Task<ApiResult<long>> Post(C11_FotoRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync<long>(
-                HttpMethod.Post, "C11_Foto", rows, cts);
+                HttpMethod.Post, "C11_Foto", row, cts);
         }
 
         /// <summary>
         /// The row carries its key; the route has no id.
         /// </summary>
-        public async Task<ApiResult> Put(C11_FotoRow rows,
+        public async Task<ApiResult> Put(C11_FotoRow row,
             CancellationToken? cts = null)
         {
             return await SendAsync(
-                HttpMethod.Put, "C11_Foto", rows, cts);
+                HttpMethod.Put, "C11_Foto", row, cts);
         }
 
         /// <summary>

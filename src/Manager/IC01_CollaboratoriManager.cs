@@ -25,8 +25,8 @@ namespace Collaboratori.SELLERIX.Manager
         Task<ApiResult<Int64>> GetCount(List<SearchCondition> conditions=null, CancellationToken? cts=null);
         Task<ApiResult<PageResultModel<C01_CollaboratoriRow> >> GetPage(PageInputModel pageRequest, CancellationToken? cts = null);
 
-        Task<ApiResult<Int32>> Post(C01_CollaboratoriRow rows, CancellationToken? cts = null);
+        Task<ApiResult<Int32>> Post(C01_CollaboratoriRow row, CancellationToken? cts = null);
 
-        Task<ApiResult> Put(C01_CollaboratoriRow rows, CancellationToken? cts = null);
+        Task<ApiResult> Put(C01_CollaboratoriRow row, CancellationToken? cts = null);
     }
 }

@@ -17,7 +17,7 @@ public interface IC02_IndirizziManager
     /// <summary>
     /// Post returns the new record's long key, the same type that Get(long) and Delete(long) take.
     /// </summary>
-    Task<ApiResult<long>> Post(C02_IndirizziRow rows, CancellationToken? cts = null);
-    Task<ApiResult> Put(C02_IndirizziRow rows, CancellationToken? cts = null);
+    Task<ApiResult<long>> Post(C02_IndirizziRow row, CancellationToken? cts = null);
+    Task<ApiResult> Put(C02_IndirizziRow row, CancellationToken? cts = null);
     Task<ApiResult> Delete(long id, CancellationToken? cts = null);
 }

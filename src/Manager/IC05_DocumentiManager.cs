@@ -17,7 +17,7 @@ public interface IC05_DocumentiManager
     /// Post returns the long key of the new record, the same key type that Get(long) and
     /// Delete(long) take.
     /// </summary>
-    Task<ApiResult<long>> Post(C05_DocumentiRow rows, CancellationToken? cts = null);
-    Task<ApiResult> Put(C05_DocumentiRow rows, CancellationToken? cts = null);
+    Task<ApiResult<long>> Post(C05_DocumentiRow row, CancellationToken? cts = null);
+    Task<ApiResult> Put(C05_DocumentiRow row, CancellationToken? cts = null);
     Task<ApiResult> Delete(long id, CancellationToken? cts = null);
 }

@@ -16,7 +16,7 @@ public interface IC09_CandidatureManager {
     /// <summary>
     /// Post returns the long key of the new record; Put returns only a success or failure result.
     /// </summary>
-    Task<ApiResult<long>> Post(C09_CandidatureRow rows, CancellationToken? cts = null);
-    Task<ApiResult> Put(C09_CandidatureRow rows, CancellationToken? cts = null);
+    Task<ApiResult<long>> Post(C09_CandidatureRow row, CancellationToken? cts = null);
+    Task<ApiResult> Put(C09_CandidatureRow row, CancellationToken? cts = null);
     Task<ApiResult> Delete(long id, CancellationToken? cts = null);
 }

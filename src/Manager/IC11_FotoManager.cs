@@ -14,7 +14,7 @@ public interface IC11_FotoManager
     Task<ApiResult<long>> GetCount(List<SearchCondition>? conditions = null, CancellationToken? cts = null);
     Task<ApiResult<PageResultModel<C11_FotoRow>>> GetPage(PageInputModel pageRequest, CancellationToken? cts = null);
     Task<ApiResult<C11_FotoRow>> Get(long id, CancellationToken? cts = null);
-    Task<ApiResult<long>> Post(C11_FotoRow rows, CancellationToken? cts = null);
-    Task<ApiResult> Put(C11_FotoRow rows, CancellationToken? cts = null);
+    Task<ApiResult<long>> Post(C11_FotoRow row, CancellationToken? cts = null);
+    Task<ApiResult> Put(C11_FotoRow row, CancellationToken? cts = null);
     Task<ApiResult> Delete(long id, CancellationToken? cts = null);
 }

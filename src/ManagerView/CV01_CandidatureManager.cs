@@ -24,28 +24,28 @@ public class CV01_CandidatureManager : HttpClientService, ICV01_CandidatureManag
     /// routes, a C09_CandidatureRow to the candidatura routes.
     /// </summary>
     public async Task<ApiResult<long>> PostValidate(
-    [Required] CV01_CandidatureRow rows,
+    [Required] CV01_CandidatureRow row,
     CancellationToken? cts = default)
-    => await SendAsync<long>(HttpMethod.Post, $"CV01_Candidature/validate", rows, cts);
+    => await SendAsync<long>(HttpMethod.Post, $"CV01_Candidature/validate", row, cts);
 
     public async Task<ApiResult> PostDiscard(
-    [Required] CV01_CandidatureRow rows,
+    [Required] CV01_CandidatureRow row,
     CancellationToken? cts = default)
-    => await SendAsync(HttpMethod.Post, $"CV01_Candidature/discard", rows, cts);
+    => await SendAsync(HttpMethod.Post, $"CV01_Candidature/discard", row, cts);
 
     /// <summary>
     /// Same server action as the CV01 overload, on the candidatura sub-route; picking the wrong row
     /// type silently reaches a different endpoint.
     /// </summary>
     public async Task<ApiResult<long>> PostValidate(
-    [Required] C09_CandidatureRow rows,
+    [Required] C09_CandidatureRow row,
     CancellationToken? cts = default)
-    => await SendAsync<long>(HttpMethod.Post, $"CV01_Candidature/candidatura/validate", rows, cts);
+    => await SendAsync<long>(HttpMethod.Post, $"CV01_Candidature/candidatura/validate", row, cts);
 
     public async Task<ApiResult> PostDiscard(
-    [Required] C09_CandidatureRow rows,
+    [Required] C09_CandidatureRow row,
     CancellationToken? cts = default)
-    => await SendAsync(HttpMethod.Post, $"CV01_Candidature/candidatura/discard", rows, cts);
+    => await SendAsync(HttpMethod.Post, $"CV01_Candidature/candidatura/discard", row, cts);
 
     /// <summary>
     /// Search is a POST so the condition list travels in the body; null is passed through as it
@@ -75,18 +75,18 @@ public class CV01_CandidatureManager : HttpClientService, ICV01_CandidatureManag
     CancellationToken? cts = default)
     => await SendAsync<CV01_CandidatureRow>(HttpMethod.Get, $"CV01_Candidature/{id}", cts: cts);
     public async Task<ApiResult<long>> Post(
-    [Required] CV01_CandidatureRow rows,
+    [Required] CV01_CandidatureRow row,
     CancellationToken? cts = default)
-    => await SendAsync<long>(HttpMethod.Post, $"CV01_Candidature", rows, cts);
+    => await SendAsync<long>(HttpMethod.Post, $"CV01_Candidature", row, cts);
 
 
     /// <summary>
     /// Update sends the whole row to the bare route, so the id must sit inside the row.
     /// </summary>
     public async Task<ApiResult> Put(
-    [Required] CV01_CandidatureRow rows,
+    [Required] CV01_CandidatureRow row,
     CancellationToken? cts = default)
-    => await SendAsync(HttpMethod.Put, $"CV01_Candidature", rows, cts);
+    => await SendAsync(HttpMethod.Put, $"CV01_Candidature", row, cts);
 
     public async Task<ApiResult> Delete(
     [Required] long id,

@@ -44,9 +44,9 @@ public class CV02_CollaboratoriManager : HttpClientService, ICV02_CollaboratoriM
     CancellationToken? cts = default)
     => await SendAsync<CV02_CollaboratoriRow>(HttpMethod.Get, $"CV02_Collaboratori/{id}", cts: cts);
     public async Task<ApiResult<long>> Post(
-    [Required] CV02_CollaboratoriRow rows,
+    [Required] CV02_CollaboratoriRow row,
     CancellationToken? cts = default)
-    => await SendAsync<long>(HttpMethod.Post, $"CV02_Collaboratori", rows, cts);
+    => await SendAsync<long>(HttpMethod.Post, $"CV02_Collaboratori", row, cts);
 
     /// <summary>
     /// Distance search posts a DistanzaModel and returns plain row lists, not a page, so the whole
@@ -61,9 +61,9 @@ public class CV02_CollaboratoriManager : HttpClientService, ICV02_CollaboratoriM
     /// Update sends the whole row to the bare route, so the id must sit inside the row.
     /// </summary>
     public async Task<ApiResult> Put(
-    [Required] CV02_CollaboratoriRow rows,
+    [Required] CV02_CollaboratoriRow row,
     CancellationToken? cts = default)
-    => await SendAsync(HttpMethod.Put, $"CV02_Collaboratori", rows, cts);
+    => await SendAsync(HttpMethod.Put, $"CV02_Collaboratori", row, cts);
 
     public async Task<ApiResult> Delete(
     [Required] long id,

@@ -16,8 +16,8 @@ public interface ICV02_CollaboratoriManager
     /// </summary>
     Task<ApiResult<List<CV02_CollaboratoriRow>>> RicercaDistanza(DistanzaModel modello, CancellationToken? cts = null);
     Task<ApiResult<CV02_CollaboratoriRow>> Get(long id, CancellationToken? cts = null);
-    Task<ApiResult<long>> Post(CV02_CollaboratoriRow rows, CancellationToken? cts = null);
-    Task<ApiResult> Put(CV02_CollaboratoriRow rows, CancellationToken? cts = null);
+    Task<ApiResult<long>> Post(CV02_CollaboratoriRow row, CancellationToken? cts = null);
+    Task<ApiResult> Put(CV02_CollaboratoriRow row, CancellationToken? cts = null);
     Task<ApiResult> Delete(long id, CancellationToken? cts = null);
     /// <summary>
     /// This operation takes only a record id and returns no data beyond success or failure.
