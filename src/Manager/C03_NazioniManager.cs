@@ -31,10 +31,10 @@ namespace Collaboratori.SELLERIX.Manager
         /// The page request is posted as the body.
         /// </summary>
         public async Task<ApiResult<PageResultModel<C03_NazioniRow>>> GetPage(
-            PageInputModel pageRequesty, CancellationToken? cts = null)
+            PageInputModel pageRequest, CancellationToken? cts = null)
         {
             return await this.SendAsync<PageResultModel<C03_NazioniRow>>(
-                HttpMethod.Post, $"C03_Nazioni/page", pageRequesty, cts);
+                HttpMethod.Post, $"C03_Nazioni/page", pageRequest, cts);
         }
 
         /// <summary>

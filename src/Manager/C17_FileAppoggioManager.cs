@@ -61,7 +61,7 @@ namespace Collaboratori.SELLERIX.Manager
         /// The upload sends the file as multipart form data, and the application id and type are
         /// placed in the path. The result is the new row's id, or null.
         /// </summary>
-        public async Task<long?> Post(string base64, string fileName, string contentType, long canddiaturaId, EC17_FileAppoggioType tipo, CancellationToken? cts)
+        public async Task<long?> Post(string base64, string fileName, string contentType, long candidaturaId, EC17_FileAppoggioType tipo, CancellationToken? cts)
         {
             using var content = new MultipartFormDataContent();
             // Convert.FromBase64String throws a FormatException on malformed input before anything
@@ -72,7 +72,7 @@ namespace Collaboratori.SELLERIX.Manager
             // The part name "file" and the file name are what the server reads from the form.
             content.Add(streamContent, "file", fileName);
             // The enum is sent as its numeric value in the path.
-            using var response = cts != null ? await _httpClient.PostAsync($"C17_FileAppoggio/{canddiaturaId}/{(int)tipo}", content, cts.Value) : await _httpClient.PostAsync($"C17_FileAppoggio/{canddiaturaId}/{(int)tipo}", content);
+            using var response = cts != null ? await _httpClient.PostAsync($"C17_FileAppoggio/{candidaturaId}/{(int)tipo}", content, cts.Value) : await _httpClient.PostAsync($"C17_FileAppoggio/{candidaturaId}/{(int)tipo}", content);
             // Any status above 200, including 201, makes the result null.
             if (response.StatusCode > System.Net.HttpStatusCode.OK)
                 return null;

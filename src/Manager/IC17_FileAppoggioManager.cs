@@ -16,6 +16,6 @@ public interface IC17_FileAppoggioManager
     /// <summary>
     /// The file arrives as base64 text; the result is the new key, or null.
     /// </summary>
-    Task<long?> Post(string base64, string fileName, string contentType, long canddiaturaId, EC17_FileAppoggioType tipo, CancellationToken? cts = null);
+    Task<long?> Post(string base64, string fileName, string contentType, long candidaturaId, EC17_FileAppoggioType tipo, CancellationToken? cts = null);
     Task<ApiResult> Delete(long id, CancellationToken? cts = null);
 }
