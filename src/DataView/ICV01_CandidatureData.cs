@@ -34,6 +34,6 @@ namespace Collaboratori.SELLERIX.DataView
         /// implementation.
         /// </summary>
         bool Validate(IC09_CandidatureRow row);
-        bool Discard(IC09_CandidatureRow model);
+        bool Discard(IC09_CandidatureRow row);
     }
 }

@@ -20,9 +20,9 @@ public class CV_CollaboratoriReportManager : HttpClientService, ICV_Collaborator
     /// match at once.
     /// </summary>
     public async Task<ApiResult<List<CV06_ReportCompensiRow>>> GetCompensi(
-    [Required] CompensiRicercaModel conditions,
+    [Required] CompensiRicercaModel periodo,
     CancellationToken? cts = default)
-    => await SendAsync<List<CV06_ReportCompensiRow>>(HttpMethod.Post, "CV_CollaboratoriReport/compensi/search", conditions, cts);
+    => await SendAsync<List<CV06_ReportCompensiRow>>(HttpMethod.Post, "CV_CollaboratoriReport/compensi/search", periodo, cts);
 
     public async Task<ApiResult<List<CV05_ReportAssuzioneRow>>> GetAssunzioni(List<SearchCondition>? conditions = null,
     CancellationToken? cts = default)

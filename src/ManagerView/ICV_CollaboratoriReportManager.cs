@@ -24,6 +24,6 @@ public interface ICV_CollaboratoriReportManager
     /// <summary>
     /// Pay data is filtered by a CompensiRicercaModel instead of search conditions.
     /// </summary>
-    Task<ApiResult<List<CV06_ReportCompensiRow>>> GetCompensi(CompensiRicercaModel conditions, CancellationToken? cts = default);
+    Task<ApiResult<List<CV06_ReportCompensiRow>>> GetCompensi(CompensiRicercaModel periodo, CancellationToken? cts = default);
 
 }

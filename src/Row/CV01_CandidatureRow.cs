@@ -12,7 +12,7 @@ namespace Collaboratori.SELLERIX.Row
         public string stato_descrizione { get; set; } = string.Empty;
         public string stato_colore { get; set; } = string.Empty;
 
-        private Model.CandidaturaModel? _collaboratoreModel;
+        private Model.CandidaturaModel? _candidaturaModel;
 
         /// <summary>
         /// Parsed lazily from jsondata and left out of serialization to avoid writing the form
@@ -24,18 +24,18 @@ namespace Collaboratori.SELLERIX.Row
             get
             { 
                 // Parsed once and cached; later changes to jsondata are not picked up.
-                if (_collaboratoreModel == null)
+                if (_candidaturaModel == null)
                 {
                     try
                     {
-                        _collaboratoreModel = JsonSerializer.Deserialize<Model.CandidaturaModel>(jsondata);
+                        _candidaturaModel = JsonSerializer.Deserialize<Model.CandidaturaModel>(jsondata);
                     }
                     catch (Exception)
                     {
-                        _collaboratoreModel = new Model.CandidaturaModel();
+                        _candidaturaModel = new Model.CandidaturaModel();
                     }
                 }
-                return _collaboratoreModel;
+                return _candidaturaModel;
             }
         }
     }
