@@ -28,20 +28,16 @@ namespace Collaboratori.SELLERIX.Manager
         /// </summary>
         public async Task<C17_FotoAppoggioRow?> Get(long id, CancellationToken cts)
         {
-            var results = await SendAsync<C17_FotoAppoggioRow>(HttpMethod.Get, $"C17_FotoAppoggio/{id}", cts: cts);
-            if (!results.IsOk)
+            var result = await SendAsync<C17_FotoAppoggioRow>(HttpMethod.Get, $"C17_FotoAppoggio/{id}", cts: cts);
+            if (!result.IsOk)
                 return null;
 
-            var foto = results.Result;
+            var foto = result.Result;
 
             using var response = await _httpClient.GetAsync($"C17_FotoAppoggio/file/{id}", cts);
             // A failing file download throws here rather than returning null.
             response.EnsureSuccessStatusCode();
 
-            // Content type and file name from the response are read but not copied onto the
-            // returned row.
-            var contentType = response.Content.Headers.ContentType?.MediaType;
-            var fileName = response.Content.Headers.ContentDisposition?.FileName;
             var buffer = await response.Content.ReadAsByteArrayAsync(cts);
 
             foto.stringdata = Convert.ToBase64String(buffer);
@@ -65,14 +61,12 @@ namespace Collaboratori.SELLERIX.Manager
 
             using var res = await _httpClient.PostAsync($"C17_FotoAppoggio/{collaboratoreId}", content, cts);
             // Any status above 200, including 201 and 204, counts as failure.
-            if ((int)res.StatusCode > 200)
+            if (res.StatusCode > System.Net.HttpStatusCode.OK)
                 return null;
 
             var resultString = await res.Content.ReadAsStringAsync(cts);
 
-            var foto = resultString.Deserialize<long>();
-
-            return foto;
+            return resultString.Deserialize<long>();
         }
 
         public async Task<bool> Put(IFormFile file, long appoggioId, CancellationToken cts)
@@ -85,7 +79,7 @@ namespace Collaboratori.SELLERIX.Manager
 
             using var res = await _httpClient.PutAsync($"C17_FotoAppoggio/{appoggioId}", content, cts);
             // Same rule as Post: only 200 or lower is treated as success.
-            if ((int)res.StatusCode > 200)
+            if (res.StatusCode > System.Net.HttpStatusCode.OK)
                 return false;
 
             return true;
