@@ -110,9 +110,9 @@ public class TabelleTests : ServerTest
     {
         Assert.Equal(["Attivo", "Disattivo"], Ok(await new A02_ClientiStatiManager(Http).Get()).Select(r => r.descrizione));
         Assert.Equal("Italia", Ok(await new C03_NazioniManager(Http).Get("IT")).nazione);
-        Assert.Equal("Attestato di formazione sicurezza sul lavoro", Ok(await new C06_DocumentiTipiManager(Http).Get(4)).descrizione);
+        Assert.Equal("Attestato di formazione sicurezza sul lavoro", Ok(await new C06_DocumentiTipiManager(Http).Get((int)EC06_DocumentiTipi.AttestatoSicurezza)).descrizione);
         Assert.Equal(3, Ok(await new C07_CollaboratoriStatiManager(Http).GetCount()));
-        Assert.Equal("Determinato", Ok(await new C08_CollaboratoriTipiManager(Http).Get(1)).descrizione);
+        Assert.Equal("Determinato", Ok(await new C08_CollaboratoriTipiManager(Http).Get((int)EC08_CollaboratoriTipi.Determinato)).descrizione);
         Assert.Equal("Scartato", Ok(await new C10_CandidatureStatiManager(Http).Get((int)EC10_CandidatureStati.Scartato)).descrizione);
         var foto = Ok(await new C12_FotoTipiManager(Http).GetPage(new PageInputModel { PageSize = 1, PageNum = 2 }));
         Assert.Equal((2, "Figura intera"), (foto.TotalPage, foto.Rows.Single().descrizione));
